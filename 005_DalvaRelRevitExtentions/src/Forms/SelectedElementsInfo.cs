@@ -1,0 +1,94 @@
+using Autodesk.Revit.DB;
+
+namespace DalvaRel.Revit.Extentions.Forms {
+    /// <summary>
+    /// Plain mutable record: every value can be replaced after construction, and the constructors
+    /// keep the given references without checking them.
+    /// </summary>
+    public class SelectedElementsInfo {
+        private ElementId _id;
+        private XYZ _insertionPoint;
+        private Element _host;
+        private XYZ _facingOrientation;
+        private XYZ _handOrientation;
+        private double _rotation;
+        public XYZ HandOrientation {
+            get {
+                return _handOrientation;
+            }
+            set {
+                _handOrientation = value;
+            }
+        }
+
+
+        public XYZ FacingOrientation {
+            get {
+                return _facingOrientation;
+            }
+            set {
+                _facingOrientation = value;
+            }
+        }
+        public double Rotation {
+            get {
+                return _rotation;
+            }
+            set {
+                _rotation = value;
+            }
+        }
+
+
+        public Element Host {
+            get {
+                return _host;
+            }
+            set {
+                _host = value;
+            }
+        }
+
+
+        /// <summary>
+        /// This constructor leaves FacingOrientation and HandOrientation null and Rotation zero, so
+        /// check them before using them to restore placement.
+        /// </summary>
+        public SelectedElementsInfo(ElementId id, XYZ insertionPoint, Element host) {
+            _id = id;
+            _insertionPoint = insertionPoint;
+            _host = host;
+        }
+
+        /// <summary>
+        /// Arguments run facing, rotation, then hand orientation, so swapping the two XYZ arguments
+        /// still compiles.
+        /// </summary>
+        public SelectedElementsInfo(ElementId id, XYZ insertionPoint, Element host, XYZ facing , double rotation, XYZ handOrientation) {
+            _id = id;
+            _insertionPoint = insertionPoint;
+            _host = host;
+            _facingOrientation = facing;
+            _rotation = rotation;
+            _handOrientation = handOrientation;
+        }
+
+        public XYZ InsertionPoint {
+            get {
+                return _insertionPoint;
+            }
+            set {
+                _insertionPoint = value;
+            }
+        }
+
+        public ElementId Id {
+            get {
+                return _id;
+            }
+            set {
+                _id = value;
+            }
+        }
+    }
+}
