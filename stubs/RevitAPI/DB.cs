@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 
 namespace Autodesk.Revit.DB
 {
@@ -79,6 +80,28 @@ namespace Autodesk.Revit.DB
             _elements.Add(element);
             return element;
         }
+
+        public Element GetElement(ElementId id) => _elements.Find(e => e.Id.Equals(id));
+
+        internal IEnumerable<Element> Elements => _elements;
+    }
+
+    public class FilteredElementCollector
+    {
+        private IEnumerable<Element> _elements;
+
+        public FilteredElementCollector(Document document)
+        {
+            _elements = document.Elements;
+        }
+
+        public FilteredElementCollector OfClass(Type type)
+        {
+            _elements = _elements.Where(type.IsInstanceOfType);
+            return this;
+        }
+
+        public IList<Element> ToElements() => _elements.ToList();
     }
 
     public class XYZ

@@ -1,0 +1,3 @@
+namespace DalvaRel.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces ;
+public interface IParsedElement {
+}

@@ -1,0 +1,3 @@
+namespace DalvaRel.GeometryAnalyzer.Models ;
+public class FaceInfo {
+}

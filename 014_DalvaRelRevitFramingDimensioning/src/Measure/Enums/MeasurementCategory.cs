@@ -1,0 +1,7 @@
+namespace DalvaRel.Revit.FramingDimensioning.BusinessLogic.Measure.Enums;
+
+public enum MeasurementCategory
+{
+    None = 0,
+    Sloped
+}
