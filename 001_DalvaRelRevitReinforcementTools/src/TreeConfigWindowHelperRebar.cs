@@ -1,5 +1,4 @@
 using DalvaRel.CommonControls.UI.TreeConfiguration;
-using DalvaRel.Wpf.Extensions.Images;
 using System;
 using System.Windows;
 using System.Windows.Controls;

@@ -27,6 +27,16 @@ namespace Autodesk.Revit.DB
         public ElementId Id { get; set; }
         public string UniqueId { get; set; }
         public string Name { get; set; }
+        public Location Location { get; set; }
+    }
+
+    public class Location
+    {
+    }
+
+    public class LocationCurve : Location
+    {
+        public Curve Curve { get; set; }
     }
 
     public class ElementType : Element

@@ -1,8 +1,6 @@
 using System.Windows;
 using System.Windows.Shell;
 using System.Windows.Threading;
-using DalvaRel.Wpf.Styles.WinStyles;
-using WpfFlexibleWindowStyle.AttachedProperties;
 
 namespace DalvaRel.CommonControls.Notification;
 

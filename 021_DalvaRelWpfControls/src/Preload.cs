@@ -1,0 +1,8 @@
+namespace DalvaRel.Wpf.Controls;
+
+/// <summary>
+/// Constructing it loads this library.
+/// </summary>
+public class Preload
+{
+}

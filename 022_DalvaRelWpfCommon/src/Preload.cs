@@ -1,0 +1,8 @@
+namespace DalvaRel.Wpf.Common;
+
+/// <summary>
+/// Constructing it loads this library.
+/// </summary>
+public class Preload
+{
+}
