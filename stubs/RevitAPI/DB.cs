@@ -53,6 +53,8 @@ namespace Autodesk.Revit.DB
 
     public class FamilyInstance : Element
     {
+        public FamilySymbol Symbol { get; set; }
+        public Structure.StructuralType StructuralType { get; set; }
     }
 
     public class Wall : Element
