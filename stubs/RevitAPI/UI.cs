@@ -11,6 +11,11 @@ namespace Autodesk.Revit.DB.Structure
         Beam,
         Column
     }
+
+    public enum RebarStyle
+    {
+        Standard
+    }
 }
 
 namespace Autodesk.Revit.UI

@@ -1,4 +1,5 @@
 using Ac.Mui;
+using Localization = Ac.Mui.Localization;
 using DalvaRel.CommonControls.UI;
 using DalvaRel.CommonControls.UI.TreeConfiguration.Classes;
 using DalvaRel.CommonControls.UI.TreeConfiguration.Classes.Interfaces;

@@ -1,0 +1,9 @@
+namespace DalvaRel.Revit.ReinforcementTools.Enums
+{
+    /// <summary>
+    /// Position of a column check point.
+    /// </summary>
+    public enum PositionName
+    {
+    }
+}
