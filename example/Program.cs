@@ -93,7 +93,9 @@ namespace DalvaRel.Example
                 case "wall-config":
                     var configWindow = new TreeConfigMainWindow(new WallReinforcementTreeWindowVm(new WallReinforcementConfiguration { ConfigurationName = "Standard" }));
                     TreeConfigWindowHelperRebar.SetWallTemplateDictionaries(configWindow);
-                    return configWindow.ShowDialog() == true ? Result.Succeeded : Result.Failed;
+                    // The window has no OK: tab edits go straight into the configuration.
+                    configWindow.ShowDialog();
+                    return Result.Succeeded;
                 default:
                     Console.Error.WriteLine("Unknown window: " + window);
                     return Result.Failed;

@@ -1,3 +1,5 @@
+using System;
+using System.Windows;
 using System.Windows.Controls;
 
 namespace DalvaRel.Wpf.Styles.CustomTemplates.LayoutTemplate
@@ -7,5 +9,12 @@ namespace DalvaRel.Wpf.Styles.CustomTemplates.LayoutTemplate
     /// </summary>
     public class MainGrid : Grid
     {
+        /// <summary><see cref="MainGrid"/> 的建構函式：載入主題資源並以其繪製背景。</summary>
+        public MainGrid()
+        {
+            Resources.MergedDictionaries.Add((ResourceDictionary)Application.LoadComponent(
+                new Uri("/DalvaRel.Wpf.Styles;component/CustomTemplates/LayoutTemplate/MainGridTheme.xaml", UriKind.Relative)));
+            SetResourceReference(BackgroundProperty, "ContainerBackgroundColor");
+        }
     }
 }
