@@ -8,6 +8,7 @@ using Autodesk.Revit.UI;
 using DalvaRel.BimCore.Services.ElementProviders;
 using DalvaRel.CommonControls.UI.TreeConfiguration;
 using DalvaRel.ElementExtentions.StorageClasses;
+using DalvaRel.ElementUtils;
 using DalvaRel.Geometry;
 using DalvaRel.Revit.ReinforcementTools;
 using DalvaRel.Revit.ReinforcementTools.RebarHost;
@@ -75,7 +76,7 @@ namespace DalvaRel.Example
             inserted.Delete(instances[0]);
             Console.WriteLine("Inserted after delete: " + string.Join(", ", inserted.Items.Select(item => item.InsertedElement.Name + " on " + item.RelatedElement.Name)));
 
-            var selected = (FamilyInstance)doc.GetElement(uiDoc.Selection.GetElementIds().First());
+            var selected = (FamilyInstance)SelectionUtils.GetElementsFromSelection(uiDoc).First();
             var host = new RebarHostTypesConfig(doc, StructuralType.Beam, Configurations, LinksFile).FindInConfig(selected);
             Console.WriteLine($"Beam link of {selected.Name}: type {host.RebartHostTypeInfo.Name}, configuration {host.ConfigInfo.SelectedConfig?.Name ?? "none"}");
         }
