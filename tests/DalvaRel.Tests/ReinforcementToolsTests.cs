@@ -89,6 +89,14 @@ public class ReinforcementToolsTests : IDisposable
         temp.CollectionChanged(null, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Remove, items.GetRange(1, 2), 1));
 
         Assert.Equal(new[] { items[0], items[3], items[4] }, config.Items.Select(item => item.Item));
+
+        // An item inserted inside the source lands at the same place, so a later removal by index
+        // takes out the right one.
+        var inserted = new CustomJoinItemWithType();
+        temp.CollectionChanged(null, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, inserted, 1));
+        temp.CollectionChanged(null, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Remove, items[3], 2));
+
+        Assert.Equal(new[] { items[0], inserted, items[4] }, config.Items.Select(item => item.Item));
     }
 
     [Fact]

@@ -319,13 +319,13 @@ namespace DalvaRel.Revit.ReinforcementTools.View.Wall
             {
                 if (e.Action == NotifyCollectionChangedAction.Add)
                 {
+                    var index = e.NewStartingIndex;
                     foreach (var item in e.NewItems)
                     {
-                        // Each new item is wrapped and appended at the end of Items, whatever its
-                        // index in the source collection. Positions stay aligned only while the
-                        // source also appends. An item that is not a CustomJoinItemWithType
-                        // reaches the constructor as null.
-                        _from.Items.Add(new CustomItemInConfig(item as CustomJoinItemWithType));
+                        // Each new item is wrapped and inserted at its index in the source
+                        // collection, so positions stay aligned for the removals below. An item
+                        // that is not a CustomJoinItemWithType reaches the constructor as null.
+                        _from.Items.Insert(index++, new CustomItemInConfig(item as CustomJoinItemWithType));
                     }
                 }
                 else if (e.Action == NotifyCollectionChangedAction.Remove)
