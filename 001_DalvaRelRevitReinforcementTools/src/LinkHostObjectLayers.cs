@@ -121,8 +121,8 @@ namespace DalvaRel.Revit.ReinforcementTools
         public static Result ShowColumnLinkWindow(UIDocument uiDoc, string windowTitle, Func<Document, StructuralType, RebarHost.RebarHostTypesConfig> getLinkInfoCallback)
         {
             var result = Result.Failed;
-            // Same flow as the beam window, but with the Column kind and with no refresh of the
-            // slab checker afterwards.
+            // Same flow as the beam window, but with the Column kind; like it, it does not refresh
+            // the slab checker afterwards.
             var linkInfo = getLinkInfoCallback(uiDoc.Document, StructuralType.Column);
 
 
