@@ -35,19 +35,19 @@ namespace DalvaRel.Revit.ReinforcementTools
 
             var elements = SelectionUtils.GetElementsFromSelection(uiDoc);              //Выбранные элементы
 
-            RebarHost.ViewModelHybrid.HostObjectAttrbutesAndLayerInfo roomVm = null;
+            RebarHost.ViewModelHybrid.HostObjectAttrbutesAndLayerInfo selectedType = null;
 
             // Only the first selected element counts; if the selection is empty or does not start
             // with a wall, the window opens with nothing preselected.
             if (elements.Count > 0 && elements[0] is Wall)
             {
-                roomVm = linkInfo.FindInConfig((elements[0] as Wall).WallType);
+                selectedType = linkInfo.FindInConfig((elements[0] as Wall).WallType);
             }
 
             var mainWindow = new Config(
                 uiDoc.Document,
                 linkInfo,
-                roomVm);
+                selectedType);
 
             mainWindow.SetTitle(windowTitle);
 
@@ -85,18 +85,18 @@ namespace DalvaRel.Revit.ReinforcementTools
 
             var elements = SelectionUtils.GetElementsFromSelection(uiDoc);              //Выбранные элементы
 
-            RebarHost.ViewModel.RebarHostAndConfigInfoVM roomVm = null;
+            RebarHost.ViewModel.RebarHostAndConfigInfoVM selectedType = null;
                   
             // Any family instance is passed on here, not only beams; FindInConfig decides whether
             // it matches.
             if (elements.Count > 0 && elements[0] is FamilyInstance)
             {
-                roomVm = linkInfo.FindInConfig(elements[0] as FamilyInstance);
+                selectedType = linkInfo.FindInConfig(elements[0] as FamilyInstance);
             }
 
             var mainWindow = new LinkWindow(
                 linkInfo,
-                roomVm);
+                selectedType);
 
             mainWindow.SetTitle(windowTitle);
 
@@ -128,16 +128,16 @@ namespace DalvaRel.Revit.ReinforcementTools
 
             var elements = SelectionUtils.GetElementsFromSelection(uiDoc);              //Выбранные элементы
 
-            RebarHost.ViewModel.RebarHostAndConfigInfoVM roomVm = null;
+            RebarHost.ViewModel.RebarHostAndConfigInfoVM selectedType = null;
                   
             if (elements.Count > 0 && elements[0] is FamilyInstance)
             {
-                roomVm = linkInfo.FindInConfig(elements[0] as FamilyInstance);
+                selectedType = linkInfo.FindInConfig(elements[0] as FamilyInstance);
             }
 
             var mainWindow = new LinkWindow(
                 linkInfo,
-                roomVm);
+                selectedType);
 
             mainWindow.SetTitle(windowTitle);
 

@@ -18,44 +18,44 @@ public static class TreeConfigWindowHelperRebar
     {
         // The pack URI resolves only while the DalvaRel.Revit.ReinforcementTools assembly is
         // loaded; a wrong path fails when the dictionary is created.
-        var len55wallTabAffectingBarsDataTemplate = new ResourceDictionary()
+        var tabTemplates = new ResourceDictionary()
         {
             Source = new Uri("pack://application:,,,/DalvaRel.Revit.ReinforcementTools;component\\View\\Wall\\WallReinforcementTabTemplates.xaml",
                               UriKind.RelativeOrAbsolute)
         };
         // A later merged dictionary wins on key clashes, so the order of these calls decides which
         // template is used.
-        window.Resources.MergedDictionaries.Add(len55wallTabAffectingBarsDataTemplate);
+        window.Resources.MergedDictionaries.Add(tabTemplates);
 
     }
 
     public static void SetBeamTemplateDictionaries(TreeConfigMainWindow window)
     {
-        var len55wallTabAffectingBarsDataTemplate = new ResourceDictionary()
+        var tabTemplates = new ResourceDictionary()
         {
             Source = new Uri("pack://application:,,,/DalvaRel.Revit.ReinforcementTools;component\\View\\Beam\\BeamReinforcementTabTemplates.xaml",
                               UriKind.RelativeOrAbsolute)
         };
-        window.Resources.MergedDictionaries.Add(len55wallTabAffectingBarsDataTemplate);
+        window.Resources.MergedDictionaries.Add(tabTemplates);
     }
 
     public static void SetColumnTemplateDictionaries(TreeConfigMainWindow window)
     {
-        var len55wallTabAffectingBarsDataTemplate = new ResourceDictionary()
+        var tabTemplates = new ResourceDictionary()
         {
             Source = new Uri("pack://application:,,,/DalvaRel.Revit.ReinforcementTools;component\\View\\Column\\ColumnReinforcementTabTemplates.xaml",
                               UriKind.RelativeOrAbsolute)
         };
-        window.Resources.MergedDictionaries.Add(len55wallTabAffectingBarsDataTemplate);
+        window.Resources.MergedDictionaries.Add(tabTemplates);
     }
 
     public static void SetAdditionalTemplateDictionaries(TreeConfigMainWindow window)
     {
-        var len55wallTabAffectingBarsDataTemplate = new ResourceDictionary()
+        var tabTemplates = new ResourceDictionary()
         {
             Source = new Uri("pack://application:,,,/DalvaRel.Revit.ReinforcementTools;component\\View\\Additional\\AdditionalReinforcementTabTemplates.xaml",
                               UriKind.RelativeOrAbsolute)
         };
-        window.Resources.MergedDictionaries.Add(len55wallTabAffectingBarsDataTemplate);
+        window.Resources.MergedDictionaries.Add(tabTemplates);
     }
 }

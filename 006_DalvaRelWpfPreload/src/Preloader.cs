@@ -27,6 +27,6 @@ public static class Preloader {
         // DalvaRel.Microsoft.Xaml.Behaviors
         new DalvaRel.Microsoft.Xaml.Behaviors.Media.PlaySoundAction();
         // DalvaRel.DataAnalytics
-        var tev = DalvaRel.DataAnalytics.TelemetryEvent.Create("dummy", "dummy", 1);
+        DalvaRel.DataAnalytics.TelemetryEvent.Create("dummy", "dummy", 1);
     }
 }

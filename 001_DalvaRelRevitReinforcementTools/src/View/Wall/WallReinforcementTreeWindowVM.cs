@@ -45,7 +45,7 @@ namespace DalvaRel.Revit.ReinforcementTools.View.Wall
             // Warnings appear only the first time a differently named configuration is loaded, not
             // on every reopening of the same one.
             if (_isLoadedNewConfiguration)
-                GetObjectRebarTypes(_reinfConfigVM);
+                ShowRebarTypeWarnings(_reinfConfigVM);
 
             // Tabs are built last because they read sub-objects of the view model, which must
             // already exist.
@@ -294,12 +294,11 @@ namespace DalvaRel.Revit.ReinforcementTools.View.Wall
         }
 
         /// <summary>
-        /// Despite the name, this returns nothing and only shows warnings for the given
-        /// configuration view model.
+        /// Shows the rebar type warnings for the given configuration view model.
         /// </summary>
-        private static void GetObjectRebarTypes(object propValue)
+        private static void ShowRebarTypeWarnings(object configurationVM)
         {
-            RebarResetWarningService.ShowWarningsForConfiguration(propValue);
+            RebarResetWarningService.ShowWarningsForConfiguration(configurationVM);
         }
 
         /// <summary>

@@ -45,8 +45,7 @@ namespace DalvaRel.Revit.ReinforcementTools.Forms.BeamReinforcement.BeamLink
                 {
                     // A null or non-DisplayModel selection throws here, and the catch then
                     // suppresses the event.
-                    var events = new RebarConfigurationSelectedEventArgs(ConfigurationSelectedEvent, this, ((comboBox.SelectedItem) as DalvaRel.Common.Model.DisplayModel).Name);
-                    this.RaiseEvent(events);
+                    RaiseEvent(new RebarConfigurationSelectedEventArgs(ConfigurationSelectedEvent, this, (comboBox.SelectedItem as DalvaRel.Common.Model.DisplayModel).Name));
                 }
             }
             catch
